@@ -43,7 +43,7 @@ public class StoveSDKListener : MonoBehaviour
 	void OnApplicationQuit()
 	{
 		StoveLogger.logStart();
-		StoveSDK.invoke(StoveSDK.StoveAPI.DESTROY);
+		StoveSDK.StoveSDK.invoke(StoveSDK.StoveAPI.DESTROY);
 		StoveLogger.logEnd();
 	}
 }
