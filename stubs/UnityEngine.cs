@@ -1,4 +1,5 @@
 // Stand-ins for Unity and the native SDK.
+using static System.Reflection.BindingFlags;
 namespace UnityEngine
 {
 	public class GameObject
@@ -10,7 +11,7 @@ namespace UnityEngine
 	{
 		public GameObject gameObject = new GameObject();
 		public static void DontDestroyOnLoad(object target) { }
-		public void SendMessage(string method) => GetType().GetMethod(method, (System.Reflection.BindingFlags)36).Invoke(this, null);
+		public void SendMessage(string method) => GetType().GetMethod(method, Instance | NonPublic).Invoke(this, null);
 	}
 
 	public class Application
